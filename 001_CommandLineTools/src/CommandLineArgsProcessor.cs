@@ -13,7 +13,7 @@ namespace CommandLineTools
                 return new string[] { args[index] };
             }
             // "a,,b" yields an empty middle name; spaces after commas are kept.
-            return args[index].Split(",");
+            return args[index].Split(',');
         }
 
         public static string ReadInputPath(string[] args, int index)

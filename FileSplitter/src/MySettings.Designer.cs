@@ -16,18 +16,12 @@ namespace FileSplitter.vbproj
             {
                 if ((m_Value == null))
                 {
-                    object obj = m_SyncObject;
-                    global::System.Threading.Monitor.Enter(obj);
-                    try
+                    lock (m_SyncObject)
                     {
                         if ((m_Value == null))
                         {
                             m_Value = new MySettings();
                         }
-                    }
-                    finally
-                    {
-                        global::System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return m_Value;
